@@ -1,0 +1,7 @@
+namespace MIBERA.Workflow.Activities {
+    using System.Workflow.Activities;
+    
+    
+    public class SquentialWF : SequentialWorkflowActivity {
+    }
+}

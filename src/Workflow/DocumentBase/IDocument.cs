@@ -1,0 +1,6 @@
+namespace MIBERA.Workflow.DocumentBase {
+    
+    
+    public interface IDocument {
+    }
+}
