@@ -41,7 +41,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public Guid WFInstanceID {
             get {
                 return ((Guid)(base.GetValue(MyWorkflow.WFInstanceIDProperty)));
@@ -53,7 +53,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string Initiator {
             get {
                 return ((string)(base.GetValue(MyWorkflow.InitiatorProperty)));
@@ -65,7 +65,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public MIBERA.Workflow.DocumentBase.IDocument Document {
             get {
                 return ((MIBERA.Workflow.DocumentBase.IDocument)(base.GetValue(MyWorkflow.DocumentProperty)));
@@ -77,7 +77,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlRequisitonNumberTBValue {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlRequisitonNumberTBValueProperty)));
@@ -89,7 +89,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlRequisitonNumberTBText {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlRequisitonNumberTBTextProperty)));
@@ -101,7 +101,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlRequisitionTypeRBValue {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlRequisitionTypeRBValueProperty)));
@@ -113,7 +113,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlRequisitionTypeRBText {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlRequisitionTypeRBTextProperty)));
@@ -125,7 +125,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrltypelistValue {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrltypelistValueProperty)));
@@ -137,7 +137,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrltypelistText {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrltypelistTextProperty)));
@@ -149,7 +149,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlemployeeValue {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlemployeeValueProperty)));
@@ -161,7 +161,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlemployeeText {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlemployeeTextProperty)));
@@ -173,7 +173,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string wfDropDownList13137Value {
             get {
                 return ((string)(base.GetValue(MyWorkflow.wfDropDownList13137ValueProperty)));
@@ -185,7 +185,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string wfDropDownList13137Text {
             get {
                 return ((string)(base.GetValue(MyWorkflow.wfDropDownList13137TextProperty)));
@@ -197,7 +197,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlresetckeckbox {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlresetckeckboxProperty)));
@@ -209,7 +209,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string chkDelete {
             get {
                 return ((string)(base.GetValue(MyWorkflow.chkDeleteProperty)));
@@ -221,7 +221,7 @@ namespace MIBERA {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Workflow.VisualStudio.Designer.DesignerGenerator", "1.0")]
-        [PropertySerializationVisibility(PropertyDataVisibility.Shown)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string ctrlempUsernameTXT {
             get {
                 return ((string)(base.GetValue(MyWorkflow.ctrlempUsernameTXTProperty)));
